@@ -366,6 +366,9 @@ namespace SimulatorApi
         {
             string CL = ParameterList.GetListName("CL");
 
+            MirrorDocParam(CL, ParameterName.PregnantUterusTone);
+            MirrorDocParam(CL, ParameterName.PregnantActualUterusTone);
+            MirrorDocParam(CL, ParameterName.PregnantUterusMassageResponse);
             MirrorDocParam(CL, ParameterName.FontanelleIsFull);
             MirrorDocParam(CL, ParameterName.EnlargedLiver);
         }
