@@ -463,7 +463,7 @@ namespace SimulatorApi
                 return true;
             }
 
-            return parameter == null ? true : false;
+            return parameter == null;
         }
 
         public void Write(ParameterName paramName, string paramValue)
